@@ -1,0 +1,234 @@
+using System;
+using Google.Protobuf;
+using Google.Protobuf.Collections;
+using Google.Protobuf.Reflection;
+
+namespace Alrinor.Spider.LoggingServer.Reporting
+{
+    public sealed class GetConnectionSearchEntriesRequest : IMessage<GetConnectionSearchEntriesRequest>, IEquatable<GetConnectionSearchEntriesRequest>, IDeepCloneable<GetConnectionSearchEntriesRequest>, IBufferMessage
+    {
+        private static readonly MessageParser<GetConnectionSearchEntriesRequest> _parser = new MessageParser<GetConnectionSearchEntriesRequest>(() => new GetConnectionSearchEntriesRequest());
+        private UnknownFieldSet _unknownFields;
+
+        public const int OptionsFieldNumber = 1;
+        private OpenApiQueryListRequestOptions options_;
+
+        public const int SpecialFiltersFieldNumber = 2;
+        private LoadConnectionsSpecialFilters specialFilters_;
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static MessageParser<GetConnectionSearchEntriesRequest> Parser
+        {
+            get { return _parser; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static MessageDescriptor Descriptor
+        {
+            get { return ReportingRawConnectionReflection.Descriptor.MessageTypes[12]; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        MessageDescriptor IMessage.Descriptor
+        {
+            get { return Descriptor; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetConnectionSearchEntriesRequest()
+        {
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetConnectionSearchEntriesRequest(GetConnectionSearchEntriesRequest other) : this()
+        {
+            options_ = other.options_ != null ? other.options_.Clone() : null;
+            specialFilters_ = other.specialFilters_ != null ? other.specialFilters_.Clone() : null;
+            _unknownFields = UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public GetConnectionSearchEntriesRequest Clone()
+        {
+            return new GetConnectionSearchEntriesRequest(this);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public OpenApiQueryListRequestOptions Options
+        {
+            get { return options_; }
+            set { options_ = value; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public LoadConnectionsSpecialFilters SpecialFilters
+        {
+            get { return specialFilters_; }
+            set { specialFilters_ = value; }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other)
+        {
+            return Equals(other as GetConnectionSearchEntriesRequest);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(GetConnectionSearchEntriesRequest other)
+        {
+            if (ReferenceEquals(other, null))
+            {
+                return false;
+            }
+            if (ReferenceEquals(other, this))
+            {
+                return true;
+            }
+            if (!object.Equals(Options, other.Options)) return false;
+            if (!object.Equals(SpecialFilters, other.SpecialFilters)) return false;
+            return object.Equals(_unknownFields, other._unknownFields);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode()
+        {
+            int hash = 1;
+            if (options_ != null) hash ^= Options.GetHashCode();
+            if (specialFilters_ != null) hash ^= SpecialFilters.GetHashCode();
+            if (_unknownFields != null)
+            {
+                hash ^= _unknownFields.GetHashCode();
+            }
+            return hash;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString()
+        {
+            return JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(CodedOutputStream output)
+        {
+            output.WriteRawMessage(this);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void IBufferMessage.InternalWriteTo(ref WriteContext output)
+        {
+            if (options_ != null)
+            {
+                output.WriteRawTag(10);
+                output.WriteMessage(Options);
+            }
+            if (specialFilters_ != null)
+            {
+                output.WriteRawTag(18);
+                output.WriteMessage(SpecialFilters);
+            }
+            if (_unknownFields != null)
+            {
+                _unknownFields.WriteTo(ref output);
+            }
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize()
+        {
+            int size = 0;
+            if (options_ != null)
+            {
+                size += 1 + CodedOutputStream.ComputeMessageSize(Options);
+            }
+            if (specialFilters_ != null)
+            {
+                size += 1 + CodedOutputStream.ComputeMessageSize(SpecialFilters);
+            }
+            if (_unknownFields != null)
+            {
+                size += _unknownFields.CalculateSize();
+            }
+            return size;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(GetConnectionSearchEntriesRequest other)
+        {
+            if (other == null)
+            {
+                return;
+            }
+            if (other.options_ != null)
+            {
+                if (options_ == null)
+                {
+                    Options = new OpenApiQueryListRequestOptions();
+                }
+                Options.MergeFrom(other.Options);
+            }
+            if (other.specialFilters_ != null)
+            {
+                if (specialFilters_ == null)
+                {
+                    SpecialFilters = new LoadConnectionsSpecialFilters();
+                }
+                SpecialFilters.MergeFrom(other.SpecialFilters);
+            }
+            _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(CodedInputStream input)
+        {
+            input.ReadRawMessage(this);
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void IBufferMessage.InternalMergeFrom(ref ParseContext input)
+        {
+            uint tag;
+            while ((tag = input.ReadTag()) != 0)
+            {
+                switch (tag)
+                {
+                    case 10:
+                        if (options_ == null)
+                        {
+                            Options = new OpenApiQueryListRequestOptions();
+                        }
+                        input.ReadMessage(Options);
+                        break;
+                    case 18:
+                        if (specialFilters_ == null)
+                        {
+                            SpecialFilters = new LoadConnectionsSpecialFilters();
+                        }
+                        input.ReadMessage(SpecialFilters);
+                        break;
+                    default:
+                        _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                        break;
+                }
+            }
+        }
+    }
+}
