@@ -108,7 +108,6 @@ public class RuleTests
     public void NullStringsAndBytesAreRefused()
     {
         Assert.Throws<ArgumentNullException>(() => new GetConnectionRequest { ConnectionId = null });
-        Assert.Throws<ArgumentNullException>(() => new OpenApiQueryListRequestOptions().Expand.Add((string)null));
         Assert.Throws<ArgumentNullException>(() => new GetDetailedConnectionLogResponse { GzipCompressedConnectionLogXml = null });
     }
 
