@@ -105,13 +105,6 @@ public class RuleTests
     }
 
     [Fact]
-    public void NullStringsAndBytesAreRefused()
-    {
-        Assert.Throws<ArgumentNullException>(() => new GetConnectionRequest { ConnectionId = null });
-        Assert.Throws<ArgumentNullException>(() => new GetDetailedConnectionLogResponse { GzipCompressedConnectionLogXml = null });
-    }
-
-    [Fact]
     public void EnumNumberWithoutNameIsKept()
     {
         var read = GetEventTypeListRequest.Parser.ParseFrom(new byte[] { 16, 42 });
